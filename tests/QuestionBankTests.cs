@@ -13,15 +13,12 @@ public class QuestionBankTests
         QuestionAndAnswers2 bank = new GameObject("Quiz").AddComponent<QuestionAndAnswers2>();
 
         Assert.Same(bank, QuestionAndAnswers2.instance);
-        Assert.Equal(2650, bank.questionArray.GetLength(0));
-        Assert.Equal(8, bank.questionArray.GetLength(1));
-        Assert.Equal(new[]
+        AssertFilledTable(bank.questionArray, new[]
         {
             "इनमेसे कोनसा भारतीय टेनीस प्लेअर हॉलीवुड फील्ममकेर बना है ?",
             "लीएंडर पेस", "महेश भूपती", "वीजय अमृतराज", "अशोक अमृतराज",
             "अशोक अमृतराज", "सही जवाब ", "भारत",
-        }, Row(bank.questionArray, 201));
-        Assert.All(Row(bank.questionArray, 100), Assert.Null);
+        });
     }
 
     [Fact]
@@ -30,17 +27,14 @@ public class QuestionBankTests
         QuestionAndAnswers4 bank = new GameObject("Quiz").AddComponent<QuestionAndAnswers4>();
 
         Assert.Same(bank, QuestionAndAnswers4.instance);
-        Assert.Equal(2650, bank.questionArray.GetLength(0));
-        Assert.Equal(8, bank.questionArray.GetLength(1));
-        Assert.Equal(new[]
+        AssertFilledTable(bank.questionArray, new[]
         {
             "भारत देश को आज़ादी कब मीली?",
             "15 ऑगस्ट 1946", "15 ऑगस्ट 1947", "26 जैन्यूएरी 1946", "26 जैन्यूएरी 1947",
             "15 ऑगस्ट 1947",
             "सही जवाब! भारत को क़रीब ३५० साल बाद आज़ादी १५ ऑगस्ट १९४७ को मीली।",
             "भारत",
-        }, Row(bank.questionArray, 201));
-        Assert.All(Row(bank.questionArray, 100), Assert.Null);
+        });
     }
 
     [Fact]
@@ -79,6 +73,17 @@ public class QuestionBankTests
         Assert.Same(second2, QuestionAndAnswers2.instance);
         Assert.NotSame(first4, second4);
         Assert.Same(second4, QuestionAndAnswers4.instance);
+    }
+
+    /// <summary>
+    /// The table is 2650 by 8, row 201 reads as given, and the unwritten row 100 is null.
+    /// </summary>
+    static void AssertFilledTable(string[,] table, string[] row201)
+    {
+        Assert.Equal(2650, table.GetLength(0));
+        Assert.Equal(8, table.GetLength(1));
+        Assert.Equal(row201, Row(table, 201));
+        Assert.All(Row(table, 100), Assert.Null);
     }
 
     static string[] Row(string[,] table, int row)
