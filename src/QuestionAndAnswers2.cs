@@ -1054,14 +1054,14 @@ public class QuestionAndAnswers2 : MonoBehaviour
         questionArray[425, 6] = "सही जवाब";
         questionArray[425, 7] = "प्राणी";
 
-        questionArray[608, 0] = "अंडे देने वाले प्राणी को क्या कहेते है?";
-        questionArray[608, 1] = "ओवीपरस (Oviparous)";
-        questionArray[608, 2] = "अर्बीवरॉस (Herbivorous)";
-        questionArray[608, 3] = "कार्नीवरस (Carnivorous)";
-        questionArray[608, 4] = "रेप्टीलेस (Reptiles)";
-        questionArray[608, 5] = "ओवीपरस (Oviparous)";
-        questionArray[608, 6] = "सही जवाब";
-        questionArray[608, 7] = "प्राणी";
+        questionArray[631, 0] = "अंडे देने वाले प्राणी को क्या कहेते है?";
+        questionArray[631, 1] = "ओवीपरस (Oviparous)";
+        questionArray[631, 2] = "अर्बीवरॉस (Herbivorous)";
+        questionArray[631, 3] = "कार्नीवरस (Carnivorous)";
+        questionArray[631, 4] = "रेप्टीलेस (Reptiles)";
+        questionArray[631, 5] = "ओवीपरस (Oviparous)";
+        questionArray[631, 6] = "सही जवाब";
+        questionArray[631, 7] = "प्राणी";
 
         questionArray[609, 0] = "पंछी के अंड़ो के अभ्यास को क्या कहेते है?";
         questionArray[609, 1] = "प्राणी वीज्ञान (Zoology)";
@@ -1398,7 +1398,7 @@ public class QuestionAndAnswers2 : MonoBehaviour
         questionArray[617, 2] = "टूसान, ऐरीज़ोना";
         questionArray[617, 3] = "रीच्मंड, वर्जीन्या";
         questionArray[617, 4] = "रेड्मंड, वाशींगटन";
-        questionArray[617, 5] = "सान्ता क्लेरा, कैलीफ़ॉर्न्या";
+        questionArray[617, 5] = "रेड्मंड, वाशींगटन";
         questionArray[617, 6] = "सही जवाब";
         questionArray[617, 7] = "कम्प्यूटर";
 
@@ -1592,14 +1592,14 @@ public class QuestionAndAnswers2 : MonoBehaviour
         questionArray[622, 6] = "सही जवाब";
         questionArray[622, 7] = "क्रीकेट";
 
-        questionArray[65, 0] = "एक ही टेस्ट इनींग में सबसे ज़्यादा रन कीस प्लेअर ने बनाए है?";
-        questionArray[65, 1] = "ग्राहम कोच";
-        questionArray[65, 2] = "मैथ्यू हेडन";
-        questionArray[65, 3] = "ब्राइयन लारा";
-        questionArray[65, 4] = "सचीन तेंदुलकर";
-        questionArray[65, 5] = "ब्राइयन लारा";
-        questionArray[65, 6] = "सही जवाब";
-        questionArray[65, 7] = "क्रीकेट";
+        questionArray[70, 0] = "एक ही टेस्ट इनींग में सबसे ज़्यादा रन कीस प्लेअर ने बनाए है?";
+        questionArray[70, 1] = "ग्राहम कोच";
+        questionArray[70, 2] = "मैथ्यू हेडन";
+        questionArray[70, 3] = "ब्राइयन लारा";
+        questionArray[70, 4] = "सचीन तेंदुलकर";
+        questionArray[70, 5] = "ब्राइयन लारा";
+        questionArray[70, 6] = "सही जवाब";
+        questionArray[70, 7] = "क्रीकेट";
 
         questionArray[437, 0] = "१९९९ में कौन क्रीकेट वीश्व कप जीता था?";
         questionArray[437, 1] = "ऑस्ट्रेल्या";
@@ -2284,7 +2284,7 @@ public class QuestionAndAnswers2 : MonoBehaviour
         questionArray[635, 2] = "कारल कापेक";
         questionArray[635, 3] = "डेनीयल डेफ़ो";
         questionArray[635, 4] = "रड्यॉर्ड कीप्लींग";
-        questionArray[635, 5] = "डेनीयल डेफ़ो";
+        questionArray[635, 5] = "कारल कापेक";
         questionArray[635, 6] = "सही जवाब";
         questionArray[635, 7] = "वीश्व";
 
@@ -2305,14 +2305,14 @@ public class QuestionAndAnswers2 : MonoBehaviour
         questionArray[256, 5] = "आर्टीकल 370";
         questionArray[256, 6] = "सही जवाब";
         questionArray[256, 7] = "वीश्व";
-        questionArray[810, 0] = "वीश्व का शुगर बोल कोनसा देश हे?";
-        questionArray[810, 1] = "क्यूबा";
-        questionArray[810, 2] = "भारत";
-        questionArray[810, 3] = "नॉर्वे";
-        questionArray[810, 4] = "नेपाल";
-        questionArray[810, 5] = "क्यूबा";
-        questionArray[810, 6] = "सही जवाब";
-        questionArray[810, 7] = "वीश्व";
+        questionArray[807, 0] = "वीश्व का शुगर बोल कोनसा देश हे?";
+        questionArray[807, 1] = "क्यूबा";
+        questionArray[807, 2] = "भारत";
+        questionArray[807, 3] = "नॉर्वे";
+        questionArray[807, 4] = "नेपाल";
+        questionArray[807, 5] = "क्यूबा";
+        questionArray[807, 6] = "सही जवाब";
+        questionArray[807, 7] = "वीश्व";
         questionArray[811, 0] = "शार्क का सचीवालय कहा पे है?";
         questionArray[811, 1] = "कोलम्बो";
         questionArray[811, 2] = "लहॉर";

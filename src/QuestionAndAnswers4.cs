@@ -617,10 +617,8 @@ public class QuestionAndAnswers4 : MonoBehaviour
         questionArray[23, 2] = "टेंज़िंग नोर्गे";
         questionArray[23, 3] = "राकेश शर्मा";
         questionArray[23, 4] = "संजय थापर";
-        questionArray[23, 5] = "संतोष जॉर्ज";
+        questionArray[23, 5] = "राकेश शर्मा";
         questionArray[23, 6] = "सही जवाब";
-        // Column 5 holds the correct answer independently of the choices. Whatever is stored here
-        // is what counts as right, even when another choice might look correct.
         questionArray[23, 7] = "भारत";
 
 

@@ -19,6 +19,8 @@ public class QuestionBankTests
             "लीएंडर पेस", "महेश भूपती", "वीजय अमृतराज", "अशोक अमृतराज",
             "अशोक अमृतराज", "सही जवाब ", "भारत",
         });
+        Assert.Equal("रेड्मंड, वाशींगटन", bank.questionArray[617, 5]);
+        Assert.Equal("कारल कापेक", bank.questionArray[635, 5]);
     }
 
     [Fact]
@@ -35,6 +37,7 @@ public class QuestionBankTests
             "सही जवाब! भारत को क़रीब ३५० साल बाद आज़ादी १५ ऑगस्ट १९४७ को मीली।",
             "भारत",
         });
+        Assert.Equal("राकेश शर्मा", bank.questionArray[23, 5]);
     }
 
     [Fact]
